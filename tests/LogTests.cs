@@ -35,14 +35,15 @@ namespace MultiplLogFiles.Tests
         /// </summary>
         static string Click(string strGroup, string strText)
         {
-            int intBefore = ReadLog("Group" + strGroup + ".log").Length;
+            string strFileName = "Group" + strGroup + ".log";
+            int intBefore = ReadLog(strFileName).Length;
             using (var objForm = new frmMain())
             {
                 objForm.Show();
                 Field<TextBox>(objForm, "txtGroup" + strGroup).Text = strText;
                 Field<Button>(objForm, "btnGroup" + strGroup).PerformClick();
             }
-            return ReadLog("Group" + strGroup + ".log").Substring(intBefore);
+            return ReadLog(strFileName).Substring(intBefore);
         }
         #endregion
 
